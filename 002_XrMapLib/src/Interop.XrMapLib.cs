@@ -67,6 +67,14 @@ namespace XrMapLib
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCenter([In] double X, [In] double Y);
     }
+    [ComImport, Guid("545DDF75-7DEC-48B2-A356-083DC1E23870"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class CoordinateClass : ICoordinate, Coordinate
+    {
+        [DispId(1)]
+        public virtual extern double X { [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(1)] set; }
+        [DispId(2)]
+        public virtual extern double Y { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
+    }
     [ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("EBCCE2A9-282D-42FD-8BB0-C03CD2915801")]
     public class CoordinateListClass : ICoordinateList, CoordinateList
     {
@@ -244,6 +252,10 @@ namespace XrMapLib
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool AddFloatField([In, MarshalAs(UnmanagedType.BStr)] string FieldName, [In] int Width, [In] int Decima);
     }
+    [ComImport, Guid("9410BBF2-C75D-415C-8523-0616407DD7AB"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class FillSymbolClass : IFillSymbol, FillSymbol
+    {
+    }
     [TypeLibType((short)2), ComImport, ClassInterface((short)0), Guid("018ADF25-0EE5-443D-A3F9-212E051B9E24")]
     public class GraphicElementClass : IGraphicElement, GraphicElement
     {
@@ -287,5 +299,41 @@ namespace XrMapLib
         public virtual extern void Clear();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddColor([In] byte Alpha, [In] byte Red, [In] byte Green, [In] byte Blue);
+    }
+    [ComImport, Guid("193B23EE-ED27-451C-AD7E-A215C16ADCE9"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class LabelClass : ILabel, Label
+    {
+    }
+    [ComImport, Guid("9F4B18BF-2A1D-4A7B-93C2-93E7A0273912"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class LabelIteratorClass : ILabelIterator, LabelIterator
+    {
+    }
+    [ComImport, Guid("BFE56C31-17E0-460F-AEA3-FE07658DA765"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class LineSymbolClass : ILineSymbol, LineSymbol
+    {
+    }
+    [ComImport, Guid("611A199B-AB43-410A-8E0F-A2553C978F22"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class MapTheme3DClass : IMapTheme3D, MapTheme3D
+    {
+    }
+    [ComImport, Guid("2F03DDAF-3F68-4707-B6C6-551D093D77AF"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class MapThemeEqualClass : IMapThemeEqual, MapThemeEqual
+    {
+    }
+    [ComImport, Guid("B67DAE6B-1F90-408D-A07C-45A1276E2C4D"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class MapThemeNoneClass : IMapThemeNone, MapThemeNone
+    {
+    }
+    [ComImport, Guid("90257533-4007-4D8A-93E4-39D053E13DC3"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class MapThemeRangeClass : IMapThemeRange, MapThemeRange
+    {
+    }
+    [ComImport, Guid("D7C2D56A-6E72-4B03-8E3F-D4C660BF744C"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class MapThemeSimilarityClass : IMapThemeSimilarity, MapThemeSimilarity
+    {
+    }
+    [ComImport, Guid("DD6EAF03-EEE0-47EB-97CF-E0F709B35B56"), TypeLibType((short)2), ClassInterface((short)0)]
+    public class ResourceIteratorClass : IResourceIterator, ResourceIterator
+    {
     }
 }

@@ -244,4 +244,86 @@ namespace XrMapLib
 		[DispId(1)]
 		int ElementType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1)] get; }
 	}
+
+	[Guid("F9F99F49-7B9A-465D-BC4E-48FF0BD194A7")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface ICoordinate
+	{
+		[DispId(1)]
+		double X { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1)] set; }
+
+		[DispId(2)]
+		double Y { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(2)] set; }
+	}
+
+	[Guid("EC5D8BEA-2F0A-4C15-8339-AE81BC3F5CD8")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IFillSymbol
+	{
+	}
+
+	[Guid("7BFE3130-DCC9-480A-A305-F87275C26F20")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface ILabel
+	{
+	}
+
+	[Guid("E92E4FDB-763F-4B7A-B898-49D633C881FB")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface ILabelIterator
+	{
+	}
+
+	[Guid("9EACFB2E-523E-4EFD-814F-4DBDA9EE8E57")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface ILineSymbol
+	{
+	}
+
+	[Guid("84DE6A08-B93B-4096-AC83-2D3025A29B8A")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IMapTheme3D
+	{
+	}
+
+	[Guid("FCBC6E15-434E-479E-AF9F-95389634943D")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IMapThemeEqual
+	{
+	}
+
+	[Guid("34A44ABF-A8BA-477B-9546-B5F8B7D1E57B")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IMapThemeNone
+	{
+	}
+
+	[Guid("BA832096-7934-45AE-AD1C-B0AA656B5D03")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IMapThemeRange
+	{
+	}
+
+	[Guid("A20BA1DC-BF75-4864-B587-48285C9924A4")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IMapThemeSimilarity
+	{
+	}
+
+	[Guid("45C8F444-BD58-4490-8DFC-93EE8D284FA3")]
+	[TypeLibType(4288)]
+	[ComImport]
+	public interface IResourceIterator
+	{
+	}
 }

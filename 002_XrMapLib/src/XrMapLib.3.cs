@@ -3,6 +3,363 @@ using System.Runtime.InteropServices;
 
 namespace XrMapLib
 {
+  [ComImport, Guid("5DEEBAC7-7545-4FEC-9468-B35516F4489C"), CoClass(typeof(AttributeRowClass))]
+  public interface AttributeRow : IAttributeRow
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("D3EB9A2A-FB89-4B85-8013-C0EF9D332389"), CoClass(typeof(AttributeTableClass))]
+  public interface AttributeTable : IAttributeTable
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("CC2DCCAF-53BA-4489-ADDB-113DAC1F9942"), CoClass(typeof(BubbleChartLegendElementClass))]
+  public interface BubbleChartLegendElement : IBubbleChartLegendElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("3B67CF66-039D-4792-81B0-71E89645FA28"), CoClass(typeof(ChartLayerClass))]
+  public interface ChartLayer : IChartLayer
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("C1C134D2-C127-4888-A169-8A87A5B0D944"), CoClass(typeof(ChartSeriesClass))]
+  public interface ChartSeries : IChartSeries
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("44EFD210-0E54-4543-8C19-19964CFAF590"), CoClass(typeof(CircleGraphicElementClass))]
+  public interface CircleGraphicElement : ICircleGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("545DDF75-7DEC-48B2-A356-083DC1E23870"), CoClass(typeof(CoordinateClass))]
+  public interface Coordinate : ICoordinate
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("EBCCE2A9-282D-42FD-8BB0-C03CD2915801"), CoClass(typeof(CoordinateListClass))]
+  public interface CoordinateList : ICoordinateList
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("7A964C5A-1F6A-417C-BC11-37EDB2B3574F"), CoClass(typeof(CoordinateListCollectionClass))]
+  public interface CoordinateListCollection : ICoordinateListCollection
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("2797E423-32D9-4882-9E8D-C169943003DA"), CoClass(typeof(EditClass))]
+  public interface Edit : IEdit
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("7FED78CC-7A0D-429F-BE82-099E93A3599B"), CoClass(typeof(EllipseGraphicElementClass))]
+  public interface EllipseGraphicElement : IEllipseGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("8A956653-611E-4D5A-97D3-B2FC69192BBA"), CoClass(typeof(EsriShpFileHandlerClass))]
+  public interface EsriShpFileHandler : IEsriShpFileHandler
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("3B84A9EE-820A-4138-86FE-DCE381F3432D"), CoClass(typeof(ExtensionClass))]
+  public interface Extension : IExtension
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("C65FFCBE-9F44-4A5D-AE53-A1C2B599FC68"), CoClass(typeof(ExtensionsClass))]
+  public interface Extensions : IExtensions
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("EFE838D3-2B3D-49EA-97D2-22B7809E3A32"), CoClass(typeof(FieldSetClass))]
+  public interface FieldSet : IFieldSet
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("0605E9D3-8C77-4825-947F-BDEB7484C31F"), CoClass(typeof(FieldSetDefineClass))]
+  public interface FieldSetDefine : IFieldSetDefine
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("9410BBF2-C75D-415C-8523-0616407DD7AB"), CoClass(typeof(FillSymbolClass))]
+  public interface FillSymbol : IFillSymbol
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("018ADF25-0EE5-443D-A3F9-212E051B9E24"), CoClass(typeof(GraphicElementClass))]
+  public interface GraphicElement : IGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("8C0241C6-85B3-43CF-AEE0-9F760342CCCA"), CoClass(typeof(GraphicLayerClass))]
+  public interface GraphicLayer : IGraphicLayer
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("B29F122D-E1B0-4160-88E8-45876C7B8B88"), CoClass(typeof(GridCellColorTableClass))]
+  public interface GridCellColorTable : IGridCellColorTable
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("96DFC4F1-335A-442C-93DD-C8AB519DF216"), CoClass(typeof(GridCellsClass))]
+  public interface GridCells : IGridCells
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("679A0B2E-CC1E-4129-B788-8A4FC23DAE00"), CoClass(typeof(HorizontalBarLegendElementClass))]
+  public interface HorizontalBarLegendElement : IHorizontalBarLegendElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("06551AEC-DB55-4166-A95C-8E3F4ED16702"), CoClass(typeof(HorizontalLayoutLegendElementClass))]
+  public interface HorizontalLayoutLegendElement : IHorizontalLayoutLegendElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("4E64DE86-5860-4BD8-B450-F31C98D7A6AF"), CoClass(typeof(ImageMapLayerClass))]
+  public interface ImageMapLayer : IImageMapLayer
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("193B23EE-ED27-451C-AD7E-A215C16ADCE9"), CoClass(typeof(LabelClass))]
+  public interface Label : ILabel
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("9F4B18BF-2A1D-4A7B-93C2-93E7A0273912"), CoClass(typeof(LabelIteratorClass))]
+  public interface LabelIterator : ILabelIterator
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("C19E1D6B-6EE3-4DCF-9BD7-E8256AC3CDCA"), CoClass(typeof(LabelsClass))]
+  public interface Labels : ILabels
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("69BA79D2-ACD2-4F9D-A84C-7F0F81F9D6C2"), CoClass(typeof(LegendClass))]
+  public interface Legend : ILegend
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("53E2C04D-C393-4385-A220-F084EDFDD494"), CoClass(typeof(LegendsClass))]
+  public interface Legends : ILegends
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("BFE56C31-17E0-460F-AEA3-FE07658DA765"), CoClass(typeof(LineSymbolClass))]
+  public interface LineSymbol : ILineSymbol
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("611A199B-AB43-410A-8E0F-A2553C978F22"), CoClass(typeof(MapTheme3DClass))]
+  public interface MapTheme3D : IMapTheme3D
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("2F03DDAF-3F68-4707-B6C6-551D093D77AF"), CoClass(typeof(MapThemeEqualClass))]
+  public interface MapThemeEqual : IMapThemeEqual
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("B67DAE6B-1F90-408D-A07C-45A1276E2C4D"), CoClass(typeof(MapThemeNoneClass))]
+  public interface MapThemeNone : IMapThemeNone
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("90257533-4007-4D8A-93E4-39D053E13DC3"), CoClass(typeof(MapThemeRangeClass))]
+  public interface MapThemeRange : IMapThemeRange
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("D7C2D56A-6E72-4B03-8E3F-D4C660BF744C"), CoClass(typeof(MapThemeSimilarityClass))]
+  public interface MapThemeSimilarity : IMapThemeSimilarity
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("FDD89A43-BDC7-4A34-91D2-E7012234BF34"), CoClass(typeof(PieChartLegendElementClass))]
+  public interface PieChartLegendElement : IPieChartLegendElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("A7C3E6FE-2113-4635-961C-BD8F2FE1E069"), CoClass(typeof(PointGraphicElementClass))]
+  public interface PointGraphicElement : IPointGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("DA7E0683-FD7F-4BA8-82FC-B1DD39633BF4"), CoClass(typeof(PointSymbolClass))]
+  public interface PointSymbol : IPointSymbol
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("B773FD3A-D369-4E2A-9E43-28F6F30D6CA1"), CoClass(typeof(PolygonGraphicElementClass))]
+  public interface PolygonGraphicElement : IPolygonGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("0A528DB9-4AEC-4DAC-87D5-C3A3A83F3581"), CoClass(typeof(PolylineGraphicElementClass))]
+  public interface PolylineGraphicElement : IPolylineGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("EB0D21DA-16D5-43A3-989B-1E80CDCA23C7"), CoClass(typeof(ProjectionClass))]
+  public interface Projection : IProjection
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("4C140FCE-73DB-4926-9868-B612F7A9606A"), CoClass(typeof(RectangleGraphicElementClass))]
+  public interface RectangleGraphicElement : IRectangleGraphicElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("DD6EAF03-EEE0-47EB-97CF-E0F709B35B56"), CoClass(typeof(ResourceIteratorClass))]
+  public interface ResourceIterator : IResourceIterator
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("2552C8A7-C230-49FB-8A0A-2C375544BF86"), CoClass(typeof(ResourcesClass))]
+  public interface Resources : IResources
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("936D9062-8822-45F6-9428-91E1708831B7"), CoClass(typeof(ShapeMapLayerClass))]
+  public interface ShapeMapLayer : IShapeMapLayer
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("A7C3F90A-21D3-44FE-BEF1-A6AF0620E795"), CoClass(typeof(ShapeResourceClass))]
+  public interface ShapeResource : IShapeResource
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("FB71F68A-1A3F-4C09-8764-35D77CC040B5"), CoClass(typeof(ShapeRowClass))]
+  public interface ShapeRow : IShapeRow
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("D0489133-8818-4FB4-AB3C-3E41D9834177"), CoClass(typeof(ShapeTableClass))]
+  public interface ShapeTable : IShapeTable
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("EDC09CF8-6699-4946-AEA6-0FB2612CFDAE"), CoClass(typeof(SolidColorFillBoxLegendElementClass))]
+  public interface SolidColorFillBoxLegendElement : ISolidColorFillBoxLegendElement
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("79210ADE-3422-4047-A5D7-8401A0743E66"), CoClass(typeof(SpatialOperatorClass))]
+  public interface SpatialOperator : ISpatialOperator
+  {
+  }
+}
+namespace XrMapLib
+{
+  [ComImport, Guid("7DB8D684-A141-497B-A915-2B7BF20CC3CB"), CoClass(typeof(TextLegendElementClass))]
+  public interface TextLegendElement : ITextLegendElement
+  {
+  }
+}
+namespace XrMapLib
+{
   /// <summary>
   /// Each coclass-bound interface such as this one lets "new Tool()" create the matching ...Class
   /// object. The Guid here is the CLSID and must match the one on the class.
@@ -266,6 +623,29 @@ namespace XrMapLib
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(15)]
     void OnCustomDraw([ComAliasName("stdole.OLE_HANDLE")] int hDC);
+  }
+}
+namespace XrMapLib
+{
+  [ComEventInterface(typeof(_IXrMapControlEvents), typeof(_IXrMapControlEvents_EventProvider))]
+  [ComVisible(false)]
+  public interface _IXrMapControlEvents_Event
+  {
+    event _IXrMapControlEvents_OnLayerConnectionErrorEventHandler OnLayerConnectionError;
+    event _IXrMapControlEvents_OnLayerConnectionCompletedEventHandler OnLayerConnectionCompleted;
+    event _IXrMapControlEvents_OnMapDrawCompletedEventHandler OnMapDrawCompleted;
+    event _IXrMapControlEvents_OnMouseMoveEventHandler OnMouseMove;
+    event _IXrMapControlEvents_OnLButtonDownEventHandler OnLButtonDown;
+    event _IXrMapControlEvents_OnLButtonUpEventHandler OnLButtonUp;
+    event _IXrMapControlEvents_OnExtensionCompletedEventHandler OnExtensionCompleted;
+    event _IXrMapControlEvents_OnEditSelectionChangedEventHandler OnEditSelectionChanged;
+    event _IXrMapControlEvents_OnEditSelectionChangingEventHandler OnEditSelectionChanging;
+    event _IXrMapControlEvents_OnEditBeforeDeleteRowsEventHandler OnEditBeforeDeleteRows;
+    event _IXrMapControlEvents_OnEditAddedRowEventHandler OnEditAddedRow;
+    event _IXrMapControlEvents_OnEditDeletedRowsEventHandler OnEditDeletedRows;
+    event _IXrMapControlEvents_OnEditModifiedRowsEventHandler OnEditModifiedRows;
+    event _IXrMapControlEvents_OnBeforeMapDrawingEventHandler OnBeforeMapDrawing;
+    event _IXrMapControlEvents_OnCustomDrawEventHandler OnCustomDraw;
   }
 }
 namespace XrMapLib
@@ -707,6 +1087,21 @@ namespace XrMapLib
     [DispId(37)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void License([MarshalAs(UnmanagedType.BStr), In] string LicenseFileName, [MarshalAs(UnmanagedType.BStr), In] string eMail);
+    public virtual extern event _IXrMapControlEvents_OnLayerConnectionErrorEventHandler OnLayerConnectionError;
+    public virtual extern event _IXrMapControlEvents_OnLayerConnectionCompletedEventHandler OnLayerConnectionCompleted;
+    public virtual extern event _IXrMapControlEvents_OnMapDrawCompletedEventHandler OnMapDrawCompleted;
+    public virtual extern event _IXrMapControlEvents_OnMouseMoveEventHandler OnMouseMove;
+    public virtual extern event _IXrMapControlEvents_OnLButtonDownEventHandler OnLButtonDown;
+    public virtual extern event _IXrMapControlEvents_OnLButtonUpEventHandler OnLButtonUp;
+    public virtual extern event _IXrMapControlEvents_OnExtensionCompletedEventHandler OnExtensionCompleted;
+    public virtual extern event _IXrMapControlEvents_OnEditSelectionChangedEventHandler OnEditSelectionChanged;
+    public virtual extern event _IXrMapControlEvents_OnEditSelectionChangingEventHandler OnEditSelectionChanging;
+    public virtual extern event _IXrMapControlEvents_OnEditBeforeDeleteRowsEventHandler OnEditBeforeDeleteRows;
+    public virtual extern event _IXrMapControlEvents_OnEditAddedRowEventHandler OnEditAddedRow;
+    public virtual extern event _IXrMapControlEvents_OnEditDeletedRowsEventHandler OnEditDeletedRows;
+    public virtual extern event _IXrMapControlEvents_OnEditModifiedRowsEventHandler OnEditModifiedRows;
+    public virtual extern event _IXrMapControlEvents_OnBeforeMapDrawingEventHandler OnBeforeMapDrawing;
+    public virtual extern event _IXrMapControlEvents_OnCustomDrawEventHandler OnCustomDraw;
   }
 }
 namespace XrMapLib
