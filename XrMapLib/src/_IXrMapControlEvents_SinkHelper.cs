@@ -47,18 +47,18 @@ namespace XrMapLib {
         /// </summary>
         public int m_dwCookie;
         
-        public void OnLayerConnectionError(string layer) {
+        public void OnLayerConnectionError(string layerName) {
             // The field is read once for the test and again for the call, so a handler removed on
             // another thread in between could leave a null delegate; copy to a local first if
             // handlers may change concurrently.
             if ((this.m_OnLayerConnectionErrorDelegate != null)) {
-                this.m_OnLayerConnectionErrorDelegate(layer);
+                this.m_OnLayerConnectionErrorDelegate(layerName);
             }
         }
         
-        public void OnLayerConnectionCompleted(string layer) {
+        public void OnLayerConnectionCompleted(string layerName) {
             if ((this.m_OnLayerConnectionCompletedDelegate != null)) {
-                this.m_OnLayerConnectionCompletedDelegate(layer);
+                this.m_OnLayerConnectionCompletedDelegate(layerName);
             }
         }
         
@@ -69,30 +69,30 @@ namespace XrMapLib {
         }
         
         /// <summary>
-        /// Mouse callbacks pass the control's x and y plus the Shift and Ctrl key states unchanged.
+        /// Mouse callbacks pass the control's x and y plus the Ctrl and Shift key states unchanged.
         /// They may arrive very often, so attached handlers should stay cheap.
         /// </summary>
-        public void OnMouseMove(int x, int y, bool shift, bool control) {
+        public void OnMouseMove(int x, int y, bool ctrlPressed, bool shiftPressed) {
             if ((this.m_OnMouseMoveDelegate != null)) {
-                this.m_OnMouseMoveDelegate(x, y, shift, control);
+                this.m_OnMouseMoveDelegate(x, y, ctrlPressed, shiftPressed);
             }
         }
         
-        public void OnLButtonDown(int x, int y, bool shift, bool control) {
+        public void OnLButtonDown(int x, int y, bool ctrlPressed, bool shiftPressed) {
             if ((this.m_OnLButtonDownDelegate != null)) {
-                this.m_OnLButtonDownDelegate(x, y, shift, control);
+                this.m_OnLButtonDownDelegate(x, y, ctrlPressed, shiftPressed);
             }
         }
         
-        public void OnLButtonUp(int x, int y, bool shift, bool control) {
+        public void OnLButtonUp(int x, int y, bool ctrlPressed, bool shiftPressed) {
             if ((this.m_OnLButtonUpDelegate != null)) {
-                this.m_OnLButtonUpDelegate(x, y, shift, control);
+                this.m_OnLButtonUpDelegate(x, y, ctrlPressed, shiftPressed);
             }
         }
         
-        public void OnExtensionCompleted(string extension) {
+        public void OnExtensionCompleted(string extensionID) {
             if ((this.m_OnExtensionCompletedDelegate != null)) {
-                this.m_OnExtensionCompletedDelegate(extension);
+                this.m_OnExtensionCompletedDelegate(extensionID);
             }
         }
         
@@ -115,11 +115,11 @@ namespace XrMapLib {
         }
         
         /// <summary>
-        /// The row value is forwarded as received; no range check is done here.
+        /// The FID is forwarded as received; no range check is done here.
         /// </summary>
-        public void OnEditAddedRow(int row) {
+        public void OnEditAddedRow(int fID) {
             if ((this.m_OnEditAddedRowDelegate != null)) {
-                this.m_OnEditAddedRowDelegate(row);
+                this.m_OnEditAddedRowDelegate(fID);
             }
         }
         
@@ -142,11 +142,11 @@ namespace XrMapLib {
         }
         
         /// <summary>
-        /// The context integer is passed straight through without interpretation.
+        /// The hDC integer is passed straight through without interpretation.
         /// </summary>
-        public void OnCustomDraw(int context) {
+        public void OnCustomDraw(int hDC) {
             if ((this.m_OnCustomDrawDelegate != null)) {
-                this.m_OnCustomDrawDelegate(context);
+                this.m_OnCustomDrawDelegate(hDC);
             }
         }
         
