@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using AxXrMapLib;
 using XrMapLib;
@@ -13,9 +12,9 @@ static class Program
     {
         var form = new Form { Text = "XrMap", Width = 800, Height = 600 };
         var map = new AxXr { Dock = DockStyle.Fill };
-        ((ISupportInitialize)map).BeginInit();
+        map.BeginInit();
         form.Controls.Add(map);
-        ((ISupportInitialize)map).EndInit();
+        map.EndInit();
 
         form.Load += (sender, e) => ((IXrMapControl)map.GetOcx()).ZoomFullExtent();
         map.OnMouseMove += (sender, e) =>

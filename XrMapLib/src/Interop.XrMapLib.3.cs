@@ -22,15 +22,15 @@ namespace XrMapLib
         /// the type library's ID. The IDs here start at 2 and have gaps. Renumbering to close the
         /// gaps, or reordering members, would call the wrong native method.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetMargin([System.Runtime.InteropServices.InAttribute()] int Top, [System.Runtime.InteropServices.InAttribute()] int Right, [System.Runtime.InteropServices.InAttribute()] int Bottom, [System.Runtime.InteropServices.InAttribute()] int Left);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetFullClientSize([System.Runtime.InteropServices.InAttribute()] bool bFullToClientWidth, [System.Runtime.InteropServices.InAttribute()] bool bFullToClientHeight);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetChartLayer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ChartLayer pLayer);
     }
@@ -45,12 +45,12 @@ namespace XrMapLib
         /// This member and the setter below are bound by DispIds 1 and 2 in the element's
         /// interface, not by name.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern CoordinateList GetPointListAsCopy();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPointList([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CoordinateList Coords);
     }
@@ -65,11 +65,11 @@ namespace XrMapLib
         /// DispIds 3 and 4 are kept as in the type library, even though this class shows no members
         /// with IDs 1 and 2.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ResourceName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Resources ResourcesMan);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetShape([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ResourceName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Resources ResourceMan);
     }
@@ -84,7 +84,7 @@ namespace XrMapLib
         /// This and the getter below are numbered 1 and 4; the IDs between them belong to interface
         /// members not listed here.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPolygonList([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CoordinateListCollection CoordsList);
 
@@ -92,7 +92,7 @@ namespace XrMapLib
         /// The get and set members are not adjacent in DispId order, so keep the declared IDs
         /// rather than inferring them from position.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern CoordinateListCollection GetPolygonListAsCopy();
@@ -104,12 +104,12 @@ namespace XrMapLib
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
     public class PolylineGraphicElementClass : XrMapLib.IPolylineGraphicElement, PolylineGraphicElement
     {
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern CoordinateListCollection GetPolylineListAsCopy();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SetPolylineList([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] CoordinateListCollection CoordsList);
     }
@@ -124,7 +124,7 @@ namespace XrMapLib
         /// The coordinate goes in as an interface and the method returns void, so any result is
         /// delivered through the passed Coordinate object.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Transform([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Coordinate pCoord);
 
@@ -132,18 +132,18 @@ namespace XrMapLib
         /// A pure numeric helper on the native side: the degree value is passed by value as a
         /// double, for example 180 goes in for a half turn.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double DEG2RAD([System.Runtime.InteropServices.InAttribute()] double Degree);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double RAD2DEG([System.Runtime.InteropServices.InAttribute()] double Radian);
 
         /// <summary>
         /// Three parameters: a translation only, dX, dY, dZ.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Set3Parameters([System.Runtime.InteropServices.InAttribute()] double dX, [System.Runtime.InteropServices.InAttribute()] double dY, [System.Runtime.InteropServices.InAttribute()] double dZ);
 
@@ -152,7 +152,7 @@ namespace XrMapLib
         /// must match the native signature exactly, because all seven are doubles and a swap cannot
         /// be caught at compile time.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Set7Parameters([System.Runtime.InteropServices.InAttribute()] double dX, [System.Runtime.InteropServices.InAttribute()] double dY, [System.Runtime.InteropServices.InAttribute()] double dZ, [System.Runtime.InteropServices.InAttribute()] double Rx, [System.Runtime.InteropServices.InAttribute()] double Ry, [System.Runtime.InteropServices.InAttribute()] double Rz, [System.Runtime.InteropServices.InAttribute()] double Scale);
 
@@ -160,7 +160,7 @@ namespace XrMapLib
         /// Ten parameters: the seven-parameter set followed by an origin Xo, Yo, Zo. They are
         /// positional doubles like the overload above.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Set10Parameters([System.Runtime.InteropServices.InAttribute()] double dX, [System.Runtime.InteropServices.InAttribute()] double dY, [System.Runtime.InteropServices.InAttribute()] double dZ, [System.Runtime.InteropServices.InAttribute()] double Rx, [System.Runtime.InteropServices.InAttribute()] double Ry, [System.Runtime.InteropServices.InAttribute()] double Rz, [System.Runtime.InteropServices.InAttribute()] double Scale, [System.Runtime.InteropServices.InAttribute()] double Xo, [System.Runtime.InteropServices.InAttribute()] double Yo, [System.Runtime.InteropServices.InAttribute()] double Zo);
 
@@ -168,7 +168,7 @@ namespace XrMapLib
         /// Takes no arguments; the name and the Set3/7/10 family above it indicate that it selects
         /// transformation without parameters.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetNoParameter();
     }
@@ -183,12 +183,12 @@ namespace XrMapLib
         /// Corners are returned as Coordinate interfaces but set from raw X/Y doubles, so getting a
         /// corner and changing it does not go through the setters shown here.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern Coordinate GetLeftLowerCorner();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern Coordinate GetRightUpperCorner();
@@ -196,11 +196,11 @@ namespace XrMapLib
         /// <summary>
         /// The left-lower corner and right-upper corner are set with separate calls.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetLeftLowerCorner([System.Runtime.InteropServices.InAttribute()] double X, [System.Runtime.InteropServices.InAttribute()] double Y);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetRightUpperCorner([System.Runtime.InteropServices.InAttribute()] double X, [System.Runtime.InteropServices.InAttribute()] double Y);
     }
@@ -215,29 +215,29 @@ namespace XrMapLib
         /// Both strings are marshalled as BSTRs. The second argument is passed straight through as
         /// a connection string for the image source.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool AddImageResource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ResourceName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ConnectionString);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern ResourceIterator ResetIterator();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool NextIteratorForImage([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ResourceIterator pIter);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveResource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ResourceName);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern ResourceIterator GetResource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ResourceName);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool AddShapeResource([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ResourceName, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] ShapeResource pShapeResource);
     }
@@ -252,35 +252,35 @@ namespace XrMapLib
         /// Each Set...Theme call returns a theme object of its own kind. DispIds are 4, 5, 13, 14
         /// and 15, and must stay as declared.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern MapTheme3D Set3DTheme();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern MapThemeNone SetNoneTheme();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool IsReference();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool SaveToEsriShpFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern MapThemeEqual SetEqualTheme();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern MapThemeSimilarity SetSimilarityTheme();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern MapThemeRange SetRangeTheme();
@@ -296,7 +296,7 @@ namespace XrMapLib
         /// Graphic elements are accepted through the base GraphicElement interface, so any of the
         /// point, polyline, polygon or rectangle element classes can be passed.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AddElement([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] GraphicElement pElement);
     }
@@ -311,34 +311,34 @@ namespace XrMapLib
         /// Parts and vertices are addressed by int index. The valid range comes from the native
         /// row, so out-of-range indexes are handled there.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int GetVertexCountFromPart([System.Runtime.InteropServices.InAttribute()] int PartIndex);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern Coordinate GetVertexFromPart([System.Runtime.InteropServices.InAttribute()] int PartIndex, [System.Runtime.InteropServices.InAttribute()] int VertexIndex);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern Coordinate GetVertex([System.Runtime.InteropServices.InAttribute()] int VertexIndex);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Load();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Unload();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator ToSpatialOperator();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool FromSpatialOperator([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pGeometry);
     }
@@ -352,7 +352,7 @@ namespace XrMapLib
         /// <summary>
         /// Rows are fetched by the FID integer.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern ShapeRow GetRow([System.Runtime.InteropServices.InAttribute()] int FID);
@@ -368,11 +368,11 @@ namespace XrMapLib
         /// Same DispIds 2 and 3 as the other legend element classes; each class has its own
         /// interface, so the IDs do not clash.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetMargin([System.Runtime.InteropServices.InAttribute()] int Top, [System.Runtime.InteropServices.InAttribute()] int Right, [System.Runtime.InteropServices.InAttribute()] int Bottom, [System.Runtime.InteropServices.InAttribute()] int Left);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetFullClientSize([System.Runtime.InteropServices.InAttribute()] bool bFullToClientWidth, [System.Runtime.InteropServices.InAttribute()] bool bFullToClientHeight);
     }
@@ -386,7 +386,7 @@ namespace XrMapLib
         /// <summary>
         /// Buffer takes a distance and an int SegmentDetail, and returns a new SpatialOperator.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator Buffer([System.Runtime.InteropServices.InAttribute()] double Distance, [System.Runtime.InteropServices.InAttribute()] int SegmentDetail);
@@ -395,53 +395,53 @@ namespace XrMapLib
         /// DispIds 3 to 9 are the predicates. Each compares this geometry with pOther and returns a
         /// bool. Their order must stay tied to the declared IDs.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Disjoint([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Touch([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Intersect([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Cross([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Within([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Contain([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool Overlap([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
         /// <summary>
         /// DispIds 12 to 15 build new geometries, returned as new SpatialOperator interfaces.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator ConvexHull();
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(13)))]
+        [System.Runtime.InteropServices.DispIdAttribute(13)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator Intersection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(14)))]
+        [System.Runtime.InteropServices.DispIdAttribute(14)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator Union([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(15)))]
+        [System.Runtime.InteropServices.DispIdAttribute(15)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator Difference([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
@@ -449,11 +449,11 @@ namespace XrMapLib
         /// <summary>
         /// Returns the distance as a double.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(16)))]
+        [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double DistanceTo([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] SpatialOperator pOther);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(21)))]
+        [System.Runtime.InteropServices.DispIdAttribute(21)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern SpatialOperator Simplify([System.Runtime.InteropServices.InAttribute()] double tolerance);
@@ -469,11 +469,11 @@ namespace XrMapLib
         /// The same margin and client-size members as the other legend elements, with identical
         /// DispIds.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetMargin([System.Runtime.InteropServices.InAttribute()] int Top, [System.Runtime.InteropServices.InAttribute()] int Right, [System.Runtime.InteropServices.InAttribute()] int Bottom, [System.Runtime.InteropServices.InAttribute()] int Left);
 
-        [System.Runtime.InteropServices.DispIdAttribute(((System.Int32)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetFullClientSize([System.Runtime.InteropServices.InAttribute()] bool bFullToClientWidth, [System.Runtime.InteropServices.InAttribute()] bool bFullToClientHeight);
     }

@@ -91,7 +91,7 @@ namespace XrMapLib
             // connection point for that IID, or a COMException is thrown if the control exposes no
             // such interface.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out CP);
-            m_ConnectionPoint = (IConnectionPoint)CP;
+            m_ConnectionPoint = CP;
 
             // Init the list of Event Sink Helpers
             m_aEventSinkHelpers = new System.Collections.ArrayList();
