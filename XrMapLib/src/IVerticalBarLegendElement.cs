@@ -8,7 +8,7 @@ namespace XrMapLib
     /// COM interface bound by GUID; the runtime dispatches by DispId, so the GUID and each DispId
     /// must stay as they are.
     /// </summary>
-    [ComImport, Guid("15B7F142-CF7A-4696-A8BA-BD956C347013"), TypeLibType(0x10c0)]
+    [ComImport, Guid("15B7F142-CF7A-4696-A8BA-BD956C347013"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IVerticalBarLegendElement
     {
         /// <summary>

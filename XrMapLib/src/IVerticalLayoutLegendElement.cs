@@ -8,7 +8,7 @@ namespace XrMapLib
     /// Same GUID and DispId binding rule as the other legend element interfaces; editing either
     /// breaks the link to the component.
     /// </summary>
-    [ComImport, Guid("E7DE6436-95AA-48AE-9E4F-7903F06843B9"), TypeLibType(0x10c0)]
+    [ComImport, Guid("E7DE6436-95AA-48AE-9E4F-7903F06843B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IVerticalLayoutLegendElement
     {
         /// <summary>

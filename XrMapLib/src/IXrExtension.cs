@@ -8,7 +8,7 @@ namespace XrMapLib
     /// Contract for add-on extensions the map tool runs; method DispIds fix the dispatch slots and
     /// must not change.
     /// </summary>
-    [ComImport, Guid("C5FC6F36-A3EE-4D94-A34F-9AC03409BBEC"), TypeLibType(0x10c0)]
+    [ComImport, Guid("C5FC6F36-A3EE-4D94-A34F-9AC03409BBEC"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IXrExtension
     {
         /// <summary>

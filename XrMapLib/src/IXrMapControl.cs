@@ -8,7 +8,7 @@ namespace XrMapLib
     /// Main map control interface; members are matched by DispId, and gaps in the numbering are
     /// slots this binding leaves out.
     /// </summary>
-    [ComImport, Guid("A0A4C426-2CB8-48E0-8520-E4FF5340F690"), TypeLibType(0x10c0)]
+    [ComImport, Guid("A0A4C426-2CB8-48E0-8520-E4FF5340F690"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IXrMapControl
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace XrMapLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ClassInterface((short) 0), Guid("96DFC4F1-335A-442C-93DD-C8AB519DF216"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("96DFC4F1-335A-442C-93DD-C8AB519DF216"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class GridCellsClass : IGridCells, GridCells
     {
         /// <summary>
@@ -24,7 +24,7 @@ namespace XrMapLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
         public virtual extern void SetValue([In] int Row, [In] int Column, [In] double Value);
     }
-    [TypeLibType((short) 2), ComImport, Guid("679A0B2E-CC1E-4129-B788-8A4FC23DAE00"), ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("679A0B2E-CC1E-4129-B788-8A4FC23DAE00"), ClassInterface(ClassInterfaceType.None)]
     public class HorizontalBarLegendElementClass : IHorizontalBarLegendElement, HorizontalBarLegendElement
     {
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
@@ -32,7 +32,7 @@ namespace XrMapLib
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetMargin([In] int Top, [In] int Right, [In] int Bottom, [In] int Left);
     }
-    [Guid("06551AEC-DB55-4166-A95C-8E3F4ED16702"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("06551AEC-DB55-4166-A95C-8E3F4ED16702"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class HorizontalLayoutLegendElementClass : IHorizontalLayoutLegendElement, HorizontalLayoutLegendElement
     {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]

@@ -14,7 +14,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("FDD89A43-BDC7-4A34-91D2-E7012234BF34")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class PieChartLegendElementClass : XrMapLib.IPieChartLegendElement, PieChartLegendElement
     {
         /// <summary>
@@ -38,7 +38,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("A7C3E6FE-2113-4635-961C-BD8F2FE1E069")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class PointGraphicElementClass : XrMapLib.IPointGraphicElement, PointGraphicElement
     {
         /// <summary>
@@ -58,7 +58,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("DA7E0683-FD7F-4BA8-82FC-B1DD39633BF4")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class PointSymbolClass : XrMapLib.IPointSymbol, PointSymbol
     {
         /// <summary>
@@ -77,7 +77,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("B773FD3A-D369-4E2A-9E43-28F6F30D6CA1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class PolygonGraphicElementClass : XrMapLib.IPolygonGraphicElement, PolygonGraphicElement
     {
         /// <summary>
@@ -101,7 +101,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("0A528DB9-4AEC-4DAC-87D5-C3A3A83F3581")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class PolylineGraphicElementClass : XrMapLib.IPolylineGraphicElement, PolylineGraphicElement
     {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -117,7 +117,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("EB0D21DA-16D5-43A3-989B-1E80CDCA23C7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ProjectionClass : XrMapLib.IProjection, Projection
     {
         /// <summary>
@@ -176,7 +176,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("4C140FCE-73DB-4926-9868-B612F7A9606A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class RectangleGraphicElementClass : XrMapLib.IRectangleGraphicElement, RectangleGraphicElement
     {
         /// <summary>
@@ -208,7 +208,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("2552C8A7-C230-49FB-8A0A-2C375544BF86")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ResourcesClass : XrMapLib.IResources, Resources
     {
         /// <summary>
@@ -245,7 +245,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("936D9062-8822-45F6-9428-91E1708831B7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ShapeMapLayerClass : XrMapLib.IShapeMapLayer, ShapeMapLayer
     {
         /// <summary>
@@ -289,7 +289,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("A7C3F90A-21D3-44FE-BEF1-A6AF0620E795")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ShapeResourceClass : XrMapLib.IShapeResource, ShapeResource
     {
         /// <summary>
@@ -304,7 +304,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("FB71F68A-1A3F-4C09-8764-35D77CC040B5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ShapeRowClass : XrMapLib.IShapeRow, ShapeRow
     {
         /// <summary>
@@ -346,7 +346,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("D0489133-8818-4FB4-AB3C-3E41D9834177")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ShapeTableClass : XrMapLib.IShapeTable, ShapeTable
     {
         /// <summary>
@@ -361,7 +361,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("EDC09CF8-6699-4946-AEA6-0FB2612CFDAE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SolidColorFillBoxLegendElementClass : XrMapLib.ISolidColorFillBoxLegendElement, SolidColorFillBoxLegendElement
     {
         /// <summary>
@@ -380,7 +380,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("79210ADE-3422-4047-A5D7-8401A0743E66")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SpatialOperatorClass : XrMapLib.ISpatialOperator, SpatialOperator
     {
         /// <summary>
@@ -462,7 +462,7 @@ namespace XrMapLib
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("7DB8D684-A141-497B-A915-2B7BF20CC3CB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class TextLegendElementClass : XrMapLib.ITextLegendElement, TextLegendElement
     {
         /// <summary>

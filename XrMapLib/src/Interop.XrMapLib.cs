@@ -9,7 +9,7 @@ namespace XrMapLib
     /// member forwards to the native object through its DispId, so a DispId must match the native
     /// type library or the call reaches a different method.
     /// </summary>
-    [ComImport, Guid("D3EB9A2A-FB89-4B85-8013-C0EF9D332389"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("D3EB9A2A-FB89-4B85-8013-C0EF9D332389"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class AttributeTableClass : IAttributeTable, AttributeTable
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace XrMapLib
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AttributeRow GetRow([In] int FID);
     }
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("CC2DCCAF-53BA-4489-ADDB-113DAC1F9942")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("CC2DCCAF-53BA-4489-ADDB-113DAC1F9942")]
     public class BubbleChartLegendElementClass : IBubbleChartLegendElement, BubbleChartLegendElement
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace XrMapLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern void SetChartLayer([In, MarshalAs(UnmanagedType.Interface)] ChartLayer pLayer);
     }
-    [ComImport, TypeLibType((short)2), Guid("3B67CF66-039D-4792-81B0-71E89645FA28"), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("3B67CF66-039D-4792-81B0-71E89645FA28"), ClassInterface(ClassInterfaceType.None)]
     public class ChartLayerClass : IChartLayer, ChartLayer
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -48,13 +48,13 @@ namespace XrMapLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
         public virtual extern void Rebuild();
     }
-    [ComImport, TypeLibType((short)2), Guid("C1C134D2-C127-4888-A169-8A87A5B0D944"), ClassInterface((short)0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("C1C134D2-C127-4888-A169-8A87A5B0D944"), ClassInterface(ClassInterfaceType.None)]
     public class ChartSeriesClass : IChartSeries, ChartSeries
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         public virtual extern void Add([In, MarshalAs(UnmanagedType.BStr)] string Alias, [In, MarshalAs(UnmanagedType.Interface)] FillSymbol pFillSymbol, [In, MarshalAs(UnmanagedType.Interface)] LineSymbol pLineSymbol);
     }
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("44EFD210-0E54-4543-8C19-19964CFAF590")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("44EFD210-0E54-4543-8C19-19964CFAF590")]
     public class CircleGraphicElementClass : ICircleGraphicElement, CircleGraphicElement
     {
         /// <summary>
@@ -67,7 +67,7 @@ namespace XrMapLib
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCenter([In] double X, [In] double Y);
     }
-    [ComImport, Guid("545DDF75-7DEC-48B2-A356-083DC1E23870"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("545DDF75-7DEC-48B2-A356-083DC1E23870"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class CoordinateClass : ICoordinate, Coordinate
     {
         [DispId(1)]
@@ -75,7 +75,7 @@ namespace XrMapLib
         [DispId(2)]
         public virtual extern double Y { [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(2)] set; }
     }
-    [ComImport, ClassInterface((short)0), TypeLibType((short)2), Guid("EBCCE2A9-282D-42FD-8BB0-C03CD2915801")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("EBCCE2A9-282D-42FD-8BB0-C03CD2915801")]
     public class CoordinateListClass : ICoordinateList, CoordinateList
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -86,7 +86,7 @@ namespace XrMapLib
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Coordinate Get([In] int Index);
     }
-    [ComImport, TypeLibType((short)2), ClassInterface((short)0), Guid("7A964C5A-1F6A-417C-BC11-37EDB2B3574F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("7A964C5A-1F6A-417C-BC11-37EDB2B3574F")]
     public class CoordinateListCollectionClass : ICoordinateListCollection, CoordinateListCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
@@ -97,7 +97,7 @@ namespace XrMapLib
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern CoordinateList Get([In] int Index);
     }
-    [ComImport, Guid("2797E423-32D9-4882-9E8D-C169943003DA"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("2797E423-32D9-4882-9E8D-C169943003DA"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class EditClass : IEdit, Edit
     {
         /// <summary>
@@ -160,7 +160,7 @@ namespace XrMapLib
         [DispId(22), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool AddRow([In] int FID, [In, MarshalAs(UnmanagedType.Interface)] GraphicElement pGeometry);
     }
-    [ComImport, ClassInterface((short)0), Guid("7FED78CC-7A0D-429F-BE82-099E93A3599B"), TypeLibType((short)2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("7FED78CC-7A0D-429F-BE82-099E93A3599B"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EllipseGraphicElementClass : IEllipseGraphicElement, EllipseGraphicElement
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -169,7 +169,7 @@ namespace XrMapLib
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCenter([In] double X, [In] double Y);
     }
-    [ComImport, Guid("8A956653-611E-4D5A-97D3-B2FC69192BBA"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("8A956653-611E-4D5A-97D3-B2FC69192BBA"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class EsriShpFileHandlerClass : IEsriShpFileHandler, EsriShpFileHandler
     {
         /// <summary>
@@ -189,7 +189,7 @@ namespace XrMapLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         public virtual extern void Close();
     }
-    [ComImport, Guid("3B84A9EE-820A-4138-86FE-DCE381F3432D"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("3B84A9EE-820A-4138-86FE-DCE381F3432D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ExtensionClass : IExtension, Extension
     {
         /// <summary>
@@ -206,7 +206,7 @@ namespace XrMapLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         public virtual extern void WaitForComplete();
     }
-    [ComImport, Guid("C65FFCBE-9F44-4A5D-AE53-A1C2B599FC68"), ClassInterface((short)0), TypeLibType((short)2)]
+    [ComImport, Guid("C65FFCBE-9F44-4A5D-AE53-A1C2B599FC68"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ExtensionsClass : IExtensions, Extensions
     {
         /// <summary>
@@ -219,7 +219,7 @@ namespace XrMapLib
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Extension CreateExtension([In, MarshalAs(UnmanagedType.BStr)] string ID, [In, MarshalAs(UnmanagedType.BStr)] string ExtensionName);
     }
-    [ClassInterface((short)0), ComImport, TypeLibType((short)2), Guid("EFE838D3-2B3D-49EA-97D2-22B7809E3A32")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("EFE838D3-2B3D-49EA-97D2-22B7809E3A32")]
     public class FieldSetClass : IFieldSet, FieldSet
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -238,7 +238,7 @@ namespace XrMapLib
         [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int GetFieldDecimal([In] int FieldIndex);
     }
-    [ClassInterface((short)0), ComImport, TypeLibType((short)2), Guid("0605E9D3-8C77-4825-947F-BDEB7484C31F")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0605E9D3-8C77-4825-947F-BDEB7484C31F")]
     public class FieldSetDefineClass : IFieldSetDefine, FieldSetDefine
     {
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
@@ -252,11 +252,11 @@ namespace XrMapLib
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool AddFloatField([In, MarshalAs(UnmanagedType.BStr)] string FieldName, [In] int Width, [In] int Decima);
     }
-    [ComImport, Guid("9410BBF2-C75D-415C-8523-0616407DD7AB"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("9410BBF2-C75D-415C-8523-0616407DD7AB"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class FillSymbolClass : IFillSymbol, FillSymbol
     {
     }
-    [TypeLibType((short)2), ComImport, ClassInterface((short)0), Guid("018ADF25-0EE5-443D-A3F9-212E051B9E24")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None), Guid("018ADF25-0EE5-443D-A3F9-212E051B9E24")]
     public class GraphicElementClass : IGraphicElement, GraphicElement
     {
         /// <summary>
@@ -276,7 +276,7 @@ namespace XrMapLib
         [return: ComAliasName("stdole.OLE_HANDLE")]
         public virtual extern int GetElementAsRawType();
     }
-    [TypeLibType((short)2), Guid("8C0241C6-85B3-43CF-AEE0-9F760342CCCA"), ComImport, ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8C0241C6-85B3-43CF-AEE0-9F760342CCCA"), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class GraphicLayerClass : IGraphicLayer, GraphicLayer
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -292,7 +292,7 @@ namespace XrMapLib
         [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
         public virtual extern void RemoveAllElements();
     }
-    [ClassInterface((short)0), ComImport, Guid("B29F122D-E1B0-4160-88E8-45876C7B8B88"), TypeLibType((short)2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("B29F122D-E1B0-4160-88E8-45876C7B8B88"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GridCellColorTableClass : IGridCellColorTable, GridCellColorTable
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -300,39 +300,39 @@ namespace XrMapLib
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void AddColor([In] byte Alpha, [In] byte Red, [In] byte Green, [In] byte Blue);
     }
-    [ComImport, Guid("193B23EE-ED27-451C-AD7E-A215C16ADCE9"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("193B23EE-ED27-451C-AD7E-A215C16ADCE9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LabelClass : ILabel, Label
     {
     }
-    [ComImport, Guid("9F4B18BF-2A1D-4A7B-93C2-93E7A0273912"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("9F4B18BF-2A1D-4A7B-93C2-93E7A0273912"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LabelIteratorClass : ILabelIterator, LabelIterator
     {
     }
-    [ComImport, Guid("BFE56C31-17E0-460F-AEA3-FE07658DA765"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("BFE56C31-17E0-460F-AEA3-FE07658DA765"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class LineSymbolClass : ILineSymbol, LineSymbol
     {
     }
-    [ComImport, Guid("611A199B-AB43-410A-8E0F-A2553C978F22"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("611A199B-AB43-410A-8E0F-A2553C978F22"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MapTheme3DClass : IMapTheme3D, MapTheme3D
     {
     }
-    [ComImport, Guid("2F03DDAF-3F68-4707-B6C6-551D093D77AF"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("2F03DDAF-3F68-4707-B6C6-551D093D77AF"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MapThemeEqualClass : IMapThemeEqual, MapThemeEqual
     {
     }
-    [ComImport, Guid("B67DAE6B-1F90-408D-A07C-45A1276E2C4D"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("B67DAE6B-1F90-408D-A07C-45A1276E2C4D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MapThemeNoneClass : IMapThemeNone, MapThemeNone
     {
     }
-    [ComImport, Guid("90257533-4007-4D8A-93E4-39D053E13DC3"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("90257533-4007-4D8A-93E4-39D053E13DC3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MapThemeRangeClass : IMapThemeRange, MapThemeRange
     {
     }
-    [ComImport, Guid("D7C2D56A-6E72-4B03-8E3F-D4C660BF744C"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("D7C2D56A-6E72-4B03-8E3F-D4C660BF744C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MapThemeSimilarityClass : IMapThemeSimilarity, MapThemeSimilarity
     {
     }
-    [ComImport, Guid("DD6EAF03-EEE0-47EB-97CF-E0F709B35B56"), TypeLibType((short)2), ClassInterface((short)0)]
+    [ComImport, Guid("DD6EAF03-EEE0-47EB-97CF-E0F709B35B56"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class ResourceIteratorClass : IResourceIterator, ResourceIterator
     {
     }

@@ -5,11 +5,11 @@ using System.Runtime.InteropServices;
 namespace XrMapLib
 {
 	/// <summary>
-	/// The flags 4288 combine dual, non-extensible and dispatchable. The declaration order of the
+	/// The flags mark it dual, non-extensible and dispatchable. The declaration order of the
 	/// methods fixes their vtable slots, so reordering, inserting or removing a member here
 	/// misroutes every later call through the native object.
 	/// </summary>
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("A3EB693B-9AB3-456A-8C68-559F0D3355D4")]
 	[ComImport]
 	public interface IFieldSetDefine
@@ -32,7 +32,7 @@ namespace XrMapLib
 	}
 
 	[Guid("E7324AD7-72F6-431A-B0FC-219E0FA4EEA2")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IGraphicElement
 	{
@@ -52,7 +52,7 @@ namespace XrMapLib
 	}
 
 	[Guid("F73D366F-BB49-4F4F-AA97-FB408C38C279")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IGraphicLayer
 	{
@@ -74,7 +74,7 @@ namespace XrMapLib
 		void RemoveAllElements();
 	}
 
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("397640EC-2BCC-4CEE-AFBF-A8EF14689F85")]
 	[ComImport]
 	public interface IGridCells
@@ -105,7 +105,7 @@ namespace XrMapLib
 	}
 
 	[Guid("54F7D7B8-E406-43A9-8F38-E964FB53EB38")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IGridCellColorTable
 	{
@@ -119,7 +119,7 @@ namespace XrMapLib
 	}
 
 	[Guid("7F153C98-7CD0-4462-A6BC-742F41B713DC")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IHorizontalBarLegendElement
 	{
@@ -133,7 +133,7 @@ namespace XrMapLib
 	}
 
 	[Guid("81FF4B4D-09D5-40A3-856A-666E9E2F6E52")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IHorizontalLayoutLegendElement
 	{
@@ -150,7 +150,7 @@ namespace XrMapLib
 		bool AddLegendElement([In][MarshalAs(UnmanagedType.Interface)] ILegendElement pElement);
 	}
 
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("E3B57B7F-F4E5-4765-BDC5-FBA8165A60AA")]
 	[ComImport]
 	public interface ILegends
@@ -169,7 +169,7 @@ namespace XrMapLib
 		void Update();
 	}
 
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("CF126618-1AB5-462E-A248-81125C1759C5")]
 	[ComImport]
 	public interface ILegend
@@ -179,7 +179,7 @@ namespace XrMapLib
 		void SetLegendElement([In][MarshalAs(UnmanagedType.Interface)] ILegendElement pElement);
 	}
 
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("C5251E05-60B8-488D-A425-024FCDD5C48B")]
 	[ComImport]
 	public interface IImageMapLayer
@@ -189,7 +189,7 @@ namespace XrMapLib
 		void SetDefaultColor();
 	}
 
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("EDB6172D-046C-4CA5-A449-7740AA84C18F")]
 	[ComImport]
 	public interface IPieChartLegendElement
@@ -208,7 +208,7 @@ namespace XrMapLib
 	}
 
 	[Guid("C7CE0A81-CADA-4D34-A435-3F994D8A5E47")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILabels
 	{
@@ -236,7 +236,7 @@ namespace XrMapLib
 		Label GetLabel([In][MarshalAs(UnmanagedType.BStr)] string LayerName, [In][MarshalAs(UnmanagedType.BStr)] string LabelExpressionString);
 	}
 
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("43201730-9710-4157-9245-B94CE11CC683")]
 	[ComImport]
 	public interface ILegendElement
@@ -246,7 +246,7 @@ namespace XrMapLib
 	}
 
 	[Guid("F9F99F49-7B9A-465D-BC4E-48FF0BD194A7")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ICoordinate
 	{
@@ -258,70 +258,70 @@ namespace XrMapLib
 	}
 
 	[Guid("EC5D8BEA-2F0A-4C15-8339-AE81BC3F5CD8")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IFillSymbol
 	{
 	}
 
 	[Guid("7BFE3130-DCC9-480A-A305-F87275C26F20")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILabel
 	{
 	}
 
 	[Guid("E92E4FDB-763F-4B7A-B898-49D633C881FB")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILabelIterator
 	{
 	}
 
 	[Guid("9EACFB2E-523E-4EFD-814F-4DBDA9EE8E57")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ILineSymbol
 	{
 	}
 
 	[Guid("84DE6A08-B93B-4096-AC83-2D3025A29B8A")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMapTheme3D
 	{
 	}
 
 	[Guid("FCBC6E15-434E-479E-AF9F-95389634943D")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMapThemeEqual
 	{
 	}
 
 	[Guid("34A44ABF-A8BA-477B-9546-B5F8B7D1E57B")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMapThemeNone
 	{
 	}
 
 	[Guid("BA832096-7934-45AE-AD1C-B0AA656B5D03")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMapThemeRange
 	{
 	}
 
 	[Guid("A20BA1DC-BF75-4864-B587-48285C9924A4")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMapThemeSimilarity
 	{
 	}
 
 	[Guid("45C8F444-BD58-4490-8DFC-93EE8D284FA3")]
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IResourceIterator
 	{
