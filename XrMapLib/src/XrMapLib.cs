@@ -122,12 +122,10 @@ namespace XrMapLib
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
                     // If Advise throws, the helper is never added to the list, so the list only
                     // holds helpers that were connected.
-                    int nCookie = 0;
-                    // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
                     // The cookie is the only handle Unadvise accepts for this connection, so it is
                     // kept with the helper until removal.
-                    EvSink.m_dwCookie = nCookie;
+                    // Tell the connection point to advise it
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnLayerConnectionErrorDelegate = value;
@@ -211,10 +209,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnLayerConnectionCompletedDelegate = value;
@@ -283,10 +279,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnMapDrawCompletedDelegate = value;
@@ -355,10 +349,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnMouseMoveDelegate = value;
@@ -425,10 +417,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnLButtonDownDelegate = value;
@@ -495,10 +485,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnLButtonUpDelegate = value;
@@ -564,10 +552,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnExtensionCompletedDelegate = value;
@@ -633,10 +619,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnEditSelectionChangedDelegate = value;
@@ -702,10 +686,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnEditSelectionChangingDelegate = value;
@@ -771,10 +753,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnEditBeforeDeleteRowsDelegate = value;
@@ -840,10 +820,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnEditAddedRowDelegate = value;
@@ -909,10 +887,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnEditDeletedRowsDelegate = value;
@@ -978,10 +954,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnEditModifiedRowsDelegate = value;
@@ -1047,10 +1021,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnBeforeMapDrawingDelegate = value;
@@ -1118,10 +1090,8 @@ namespace XrMapLib
 
                     // Create an Event Sink Helper
                     _IXrMapControlEvents_SinkHelper EvSink = new _IXrMapControlEvents_SinkHelper();
-                    int nCookie = 0;
                     // Tell the connection point to advise it
-                    m_ConnectionPoint.Advise(EvSink, out nCookie);
-                    EvSink.m_dwCookie = nCookie;
+                    m_ConnectionPoint.Advise(EvSink, out EvSink.m_dwCookie);
 
                     // Add this event helper to the event delegate
                     EvSink.m_OnCustomDrawDelegate = value;
