@@ -229,14 +229,12 @@ namespace AxXrMapLib
 		/// </summary>
 		public virtual void OnLayerConnectionError(System.String layerName)
 		{
-			_IXrMapControlEvents_OnLayerConnectionErrorEvent e = new _IXrMapControlEvents_OnLayerConnectionErrorEvent(layerName);
-			parent.RaiseOnOnLayerConnectionError(parent, e);
+			parent.RaiseOnOnLayerConnectionError(parent, new _IXrMapControlEvents_OnLayerConnectionErrorEvent(layerName));
 		}
 
 		public virtual void OnLayerConnectionCompleted(System.String layerName)
 		{
-			_IXrMapControlEvents_OnLayerConnectionCompletedEvent e = new _IXrMapControlEvents_OnLayerConnectionCompletedEvent(layerName);
-			parent.RaiseOnOnLayerConnectionCompleted(parent, e);
+			parent.RaiseOnOnLayerConnectionCompleted(parent, new _IXrMapControlEvents_OnLayerConnectionCompletedEvent(layerName));
 		}
 
 		/// <summary>
@@ -245,38 +243,32 @@ namespace AxXrMapLib
 		/// </summary>
 		public virtual void OnMapDrawCompleted()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnMapDrawCompleted(parent, e);
+			parent.RaiseOnOnMapDrawCompleted(parent, new System.EventArgs());
 		}
 
 		public virtual void OnMouseMove(System.Int32 x, System.Int32 y, System.Boolean ctrlPressed, System.Boolean shiftPressed)
 		{
-			_IXrMapControlEvents_OnMouseMoveEvent e = new _IXrMapControlEvents_OnMouseMoveEvent(x, y, ctrlPressed, shiftPressed);
-			parent.RaiseOnOnMouseMove(parent, e);
+			parent.RaiseOnOnMouseMove(parent, new _IXrMapControlEvents_OnMouseMoveEvent(x, y, ctrlPressed, shiftPressed));
 		}
 
 		public virtual void OnLButtonDown(System.Int32 x, System.Int32 y, System.Boolean ctrlPressed, System.Boolean shiftPressed)
 		{
-			_IXrMapControlEvents_OnLButtonDownEvent e = new _IXrMapControlEvents_OnLButtonDownEvent(x, y, ctrlPressed, shiftPressed);
-			parent.RaiseOnOnLButtonDown(parent, e);
+			parent.RaiseOnOnLButtonDown(parent, new _IXrMapControlEvents_OnLButtonDownEvent(x, y, ctrlPressed, shiftPressed));
 		}
 
 		public virtual void OnLButtonUp(System.Int32 x, System.Int32 y, System.Boolean ctrlPressed, System.Boolean shiftPressed)
 		{
-			_IXrMapControlEvents_OnLButtonUpEvent e = new _IXrMapControlEvents_OnLButtonUpEvent(x, y, ctrlPressed, shiftPressed);
-			parent.RaiseOnOnLButtonUp(parent, e);
+			parent.RaiseOnOnLButtonUp(parent, new _IXrMapControlEvents_OnLButtonUpEvent(x, y, ctrlPressed, shiftPressed));
 		}
 
 		public virtual void OnExtensionCompleted(System.String extensionID)
 		{
-			_IXrMapControlEvents_OnExtensionCompletedEvent e = new _IXrMapControlEvents_OnExtensionCompletedEvent(extensionID);
-			parent.RaiseOnOnExtensionCompleted(parent, e);
+			parent.RaiseOnOnExtensionCompleted(parent, new _IXrMapControlEvents_OnExtensionCompletedEvent(extensionID));
 		}
 
 		public virtual void OnEditSelectionChanged()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnEditSelectionChanged(parent, e);
+			parent.RaiseOnOnEditSelectionChanged(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -285,14 +277,12 @@ namespace AxXrMapLib
 		/// </summary>
 		public virtual void OnEditSelectionChanging()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnEditSelectionChanging(parent, e);
+			parent.RaiseOnOnEditSelectionChanging(parent, new System.EventArgs());
 		}
 
 		public virtual void OnEditBeforeDeleteRows()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnEditBeforeDeleteRows(parent, e);
+			parent.RaiseOnOnEditBeforeDeleteRows(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -300,26 +290,22 @@ namespace AxXrMapLib
 		/// </summary>
 		public virtual void OnEditAddedRow(System.Int32 fID)
 		{
-			_IXrMapControlEvents_OnEditAddedRowEvent e = new _IXrMapControlEvents_OnEditAddedRowEvent(fID);
-			parent.RaiseOnOnEditAddedRow(parent, e);
+			parent.RaiseOnOnEditAddedRow(parent, new _IXrMapControlEvents_OnEditAddedRowEvent(fID));
 		}
 
 		public virtual void OnEditDeletedRows()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnEditDeletedRows(parent, e);
+			parent.RaiseOnOnEditDeletedRows(parent, new System.EventArgs());
 		}
 
 		public virtual void OnEditModifiedRows()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnEditModifiedRows(parent, e);
+			parent.RaiseOnOnEditModifiedRows(parent, new System.EventArgs());
 		}
 
 		public virtual void OnBeforeMapDrawing()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnOnBeforeMapDrawing(parent, e);
+			parent.RaiseOnOnBeforeMapDrawing(parent, new System.EventArgs());
 		}
 
 		/// <summary>
@@ -327,8 +313,7 @@ namespace AxXrMapLib
 		/// </summary>
 		public virtual void OnCustomDraw(System.Int32 hDC)
 		{
-			_IXrMapControlEvents_OnCustomDrawEvent e = new _IXrMapControlEvents_OnCustomDrawEvent(hDC);
-			parent.RaiseOnOnCustomDraw(parent, e);
+			parent.RaiseOnOnCustomDraw(parent, new _IXrMapControlEvents_OnCustomDrawEvent(hDC));
 		}
 	};
 
